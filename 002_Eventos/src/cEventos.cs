@@ -18,7 +18,12 @@ namespace Eventos
 
         public void registrar(string program, string message, System.Diagnostics.EventLogEntryType type)
         {
-
+            if (!System.Diagnostics.EventLog.SourceExists(program, equipo))
+            {
+                System.Diagnostics.EventLog.CreateEventSource(new EventSourceCreationData(program, registro) { MachineName = equipo });
+            }
+            evento = new System.Diagnostics.EventLog(registro, equipo, program);
+            evento.WriteEntry(message, type);
         }
     }
 }
